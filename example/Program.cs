@@ -19,6 +19,7 @@ namespace example {
             foreach (var name in args) {
                 var value = System_DE.ResourceManager.GetObject(name, System_DE.Culture);
                 Console.WriteLine("{0}: {1}", name, value == null ? "not found" : value.GetType().FullName);
+                (value as IDisposable)?.Dispose();
             }
         }
     }
